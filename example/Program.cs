@@ -14,20 +14,20 @@ foreach (string name in new[] { "left", "leftnob" }) {
 GameObject loading = new("loading");
 loading.AddComponent<LoadingScene>();
 loading.SendMessage("Start");
-Console.WriteLine("level loaded: " + Application.loadedLevelName);
+Console.WriteLine("level: " + Application.loadedLevelName);
 
 GameObject button = new("music");
 GUITexture buttonTexture = button.AddComponent<GUITexture>();
-buttonTexture.pixelInset = new Rect(0, 0, 100, 100);
+buttonTexture.pixelInset = new(0, 0, 100, 100);
 Music_Pause pause = button.AddComponent<Music_Pause>();
-pause.music = new AudioSource();
-pause.level_tex2d = new[] { new Texture2D(), new Texture2D() };
+pause.music = new();
+pause.level_tex2d = [new(), new()];
 foreach (string tap in args[1..]) {
 	string[] xy = tap.Split(',');
 	Vector2 position = new(float.Parse(xy[0]), float.Parse(xy[1]));
 	foreach (TouchPhase phase in new[] { TouchPhase.Began, TouchPhase.Ended }) {
-		Input.touches = new[] { new Touch(position, phase) };
+		Input.touches = [new(position, phase)];
 		button.SendMessage("Update");
+		Console.WriteLine($"{tap} {phase}: playing {pause.music.isPlaying}, shows {Array.IndexOf(pause.level_tex2d, buttonTexture.texture)}, Sound {PlayerPrefs.GetString("Sound", "")}");
 	}
-	Console.WriteLine($"tap {tap}: playing {pause.music.isPlaying}, texture {Array.IndexOf(pause.level_tex2d, buttonTexture.texture)}, Sound {PlayerPrefs.GetString("Sound", "")}");
 }

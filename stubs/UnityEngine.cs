@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: only the members that src/ and example/ call.
+// Stand-in for the Unity engine: only the members the project calls.
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
