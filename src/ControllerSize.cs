@@ -23,14 +23,12 @@ public class ControllerSize : MonoBehaviour {
 	
 	// The knob is half the base's size and offset by a quarter of the base, so it sits centred. At
 	// 1000px wide the base is 200px at (50,100) and the knob is 100px at (100,150).
-	Rect a = new Rect(x + offsetX, y + offsetY, Screen.width * 0.1f, Screen.width * 0.1f);
-	gui.pixelInset = a;
+	gui.pixelInset = new Rect(x + offsetX, y + offsetY, Screen.width * 0.1f, Screen.width * 0.1f);
 	}
 	if(gameObject.name.Equals("left"))
 	{
 	
-	Rect a = new Rect(x , y ,  Screen.width * 0.2f, Screen.width * 0.2f);
-	gui.pixelInset = a;
+	gui.pixelInset = new Rect(x , y ,  Screen.width * 0.2f, Screen.width * 0.2f);
 	}
 	
 	
