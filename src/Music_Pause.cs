@@ -20,8 +20,7 @@ public class Music_Pause : MonoBehaviour {
 		foreach (Touch touch in Input.touches) {
 			// If touch ended
 			if (touch.phase == TouchPhase.Ended) {
-				GUIElement guiElement = GetComponent<GUITexture>();
-				if(guiElement.HitTest(touch.position))
+				if(GetComponent<GUITexture>().HitTest(touch.position))
 					{
 						// An unset preference counts the same as "y", so the first tap starts the
 						// music. The stored value then flips to the opposite letter.
